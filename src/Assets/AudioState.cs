@@ -1,0 +1,4 @@
+public enum AudioState{
+	turnOff=0,
+	turnOn=1
+};

@@ -1,0 +1,4 @@
+public enum ReviewState{
+    Off=0,
+	On=1
+}
