@@ -687,6 +687,7 @@ public class manager : MonoBehaviour
     }
     void press59()
     {
+        EffectMusicController.Instance.Play(lighthint);
         gamemanager.perscore += 1;
         gamemanager.gametime += 5f;
         collider59.GetComponent<BoxCollider>().enabled = false;
