@@ -69,6 +69,15 @@ namespace UnityEngine
 			return found;
 		}
 
+		public void SendMessage(string methodName)
+		{
+			foreach (Component component in components.ToArray())
+			{
+				if (component is MonoBehaviour)
+					Engine.Call((MonoBehaviour)component, methodName);
+			}
+		}
+
 		public static GameObject FindGameObjectWithTag(string tag)
 		{
 			return Engine.objects.Find(found => found.tag == tag && found.activeInHierarchy);

@@ -45,7 +45,7 @@ namespace UnityEngine
 
 	public class MonoBehaviour : Behaviour
 	{
-		internal bool awake;
+		internal bool awake, started;
 	}
 
 	public class Camera : Behaviour

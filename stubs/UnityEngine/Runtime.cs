@@ -103,6 +103,7 @@ namespace UnityEngine
 	{
 		public static void LoadLevel(int index)
 		{
+			Engine.levelToLoad = index;
 		}
 	}
 
