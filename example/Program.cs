@@ -1,11 +1,11 @@
+// The host's part, done here in place of the Unity player: it builds the scene that the scene file would hold,
+// runs frames and takes typed clicks, and prints the screen as a renderer would draw it.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Reflection;
 using UnityEngine;
 
-// The host's part, done here in place of the Unity player: it builds the scene that the scene file would hold,
-// runs frames and takes typed clicks, and prints the screen as a renderer would draw it.
 public static class Program
 {
 	public static List<GameObject> objects = new List<GameObject>();
@@ -66,8 +66,9 @@ public static class Program
 
 		GameObject startscreen = Sprite("startscreen", null);
 		Sprite("newgamebtn", startscreen);
-		Sprite("musicbtn", startscreen).AddComponent<BoxCollider>();
-		Find("musicbtn").AddComponent<MusicButton>();
+		GameObject musicbtn = Sprite("musicbtn", startscreen);
+		musicbtn.AddComponent<BoxCollider>();
+		musicbtn.AddComponent<MusicButton>();
 
 		GameObject game = Make("gamemanager", null);
 		for (int k = 1; k <= 15; k++)
