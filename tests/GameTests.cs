@@ -146,6 +146,7 @@ public class GameTests
 	public void PauseStopsTheRoundAndASecondClickResumesIt()
 	{
 		Program.Click("newgamebtn");
+		Program.Click("collider1");
 		Program.Click("pausebtn");
 		Assert.True(Shows("stopsprite"));
 		Assert.Equal("pause2", SpriteOf("pausebtn"));
@@ -161,6 +162,8 @@ public class GameTests
 		Assert.True(CanHit("collider3"));
 		Assert.True(CanHit("bigcollider"));
 		Assert.True(gamemanager.gametime < paused);
+		Program.Click("collider1");
+		Assert.Equal(1, gamemanager.perscore);
 	}
 
 	[Fact]

@@ -986,139 +986,139 @@ public class manager : MonoBehaviour
         {
             if (gamemanager.level == 1)
             {
-                collider1.GetComponent<BoxCollider>().enabled = true;
-                collider2.GetComponent<BoxCollider>().enabled = true;
-                collider3.GetComponent<BoxCollider>().enabled = true;
-                collider4.GetComponent<BoxCollider>().enabled = true;
-                collider5.GetComponent<BoxCollider>().enabled = true;
+                collider1.GetComponent<BoxCollider>().enabled = !sprite1.activeSelf;
+                collider2.GetComponent<BoxCollider>().enabled = !sprite2.activeSelf;
+                collider3.GetComponent<BoxCollider>().enabled = !sprite3.activeSelf;
+                collider4.GetComponent<BoxCollider>().enabled = !sprite4.activeSelf;
+                collider5.GetComponent<BoxCollider>().enabled = !sprite5.activeSelf;
                 bigcollider.GetComponent<BoxCollider>().enabled = true;
             }
             if (gamemanager.level == 2)
             {
-                collider6.GetComponent<BoxCollider>().enabled = true;
-                collider7.GetComponent<BoxCollider>().enabled = true;
-                collider8.GetComponent<BoxCollider>().enabled = true;
-                collider9.GetComponent<BoxCollider>().enabled = true;
-                collider10.GetComponent<BoxCollider>().enabled = true;
+                collider6.GetComponent<BoxCollider>().enabled = !sprite6.activeSelf;
+                collider7.GetComponent<BoxCollider>().enabled = !sprite7.activeSelf;
+                collider8.GetComponent<BoxCollider>().enabled = !sprite8.activeSelf;
+                collider9.GetComponent<BoxCollider>().enabled = !sprite9.activeSelf;
+                collider10.GetComponent<BoxCollider>().enabled = !sprite10.activeSelf;
                 bigcollider.GetComponent<BoxCollider>().enabled = true;
             }
             if (gamemanager.level == 3)
             {
-                collider11.GetComponent<BoxCollider>().enabled = true;
-                collider12.GetComponent<BoxCollider>().enabled = true;
-                collider13.GetComponent<BoxCollider>().enabled = true;
-                collider14.GetComponent<BoxCollider>().enabled = true;
-                collider15.GetComponent<BoxCollider>().enabled = true;
+                collider11.GetComponent<BoxCollider>().enabled = !sprite11.activeSelf;
+                collider12.GetComponent<BoxCollider>().enabled = !sprite12.activeSelf;
+                collider13.GetComponent<BoxCollider>().enabled = !sprite13.activeSelf;
+                collider14.GetComponent<BoxCollider>().enabled = !sprite14.activeSelf;
+                collider15.GetComponent<BoxCollider>().enabled = !sprite15.activeSelf;
                 bigcollider.GetComponent<BoxCollider>().enabled = true;
             }
             if (gamemanager.level == 4)
             {
-                collider16.GetComponent<BoxCollider>().enabled = true;
-                collider17.GetComponent<BoxCollider>().enabled = true;
-                collider18.GetComponent<BoxCollider>().enabled = true;
-                collider19.GetComponent<BoxCollider>().enabled = true;
-                collider20.GetComponent<BoxCollider>().enabled = true;
+                collider16.GetComponent<BoxCollider>().enabled = !sprite16.activeSelf;
+                collider17.GetComponent<BoxCollider>().enabled = !sprite17.activeSelf;
+                collider18.GetComponent<BoxCollider>().enabled = !sprite18.activeSelf;
+                collider19.GetComponent<BoxCollider>().enabled = !sprite19.activeSelf;
+                collider20.GetComponent<BoxCollider>().enabled = !sprite20.activeSelf;
                 bigcollider.GetComponent<BoxCollider>().enabled = true;
             }
             if (gamemanager.level == 5)
             {
-                collider21.GetComponent<BoxCollider>().enabled = true;
-                collider22.GetComponent<BoxCollider>().enabled = true;
-                collider23.GetComponent<BoxCollider>().enabled = true;
-                collider24.GetComponent<BoxCollider>().enabled = true;
-                collider25.GetComponent<BoxCollider>().enabled = true;
+                collider21.GetComponent<BoxCollider>().enabled = !sprite21.activeSelf;
+                collider22.GetComponent<BoxCollider>().enabled = !sprite22.activeSelf;
+                collider23.GetComponent<BoxCollider>().enabled = !sprite23.activeSelf;
+                collider24.GetComponent<BoxCollider>().enabled = !sprite24.activeSelf;
+                collider25.GetComponent<BoxCollider>().enabled = !sprite25.activeSelf;
                 bigcollider.GetComponent<BoxCollider>().enabled = true;
             }
             if (gamemanager.level == 6)
             {
-                collider26.GetComponent<BoxCollider>().enabled = true;
-                collider27.GetComponent<BoxCollider>().enabled = true;
-                collider28.GetComponent<BoxCollider>().enabled = true;
-                collider29.GetComponent<BoxCollider>().enabled = true;
-                collider30.GetComponent<BoxCollider>().enabled = true;
+                collider26.GetComponent<BoxCollider>().enabled = !sprite26.activeSelf;
+                collider27.GetComponent<BoxCollider>().enabled = !sprite27.activeSelf;
+                collider28.GetComponent<BoxCollider>().enabled = !sprite28.activeSelf;
+                collider29.GetComponent<BoxCollider>().enabled = !sprite29.activeSelf;
+                collider30.GetComponent<BoxCollider>().enabled = !sprite30.activeSelf;
                 bigcollider.GetComponent<BoxCollider>().enabled = true;
             }
             if (gamemanager.level == 7)
             {
-                collider31.GetComponent<BoxCollider>().enabled = true;
-                collider32.GetComponent<BoxCollider>().enabled = true;
-                collider33.GetComponent<BoxCollider>().enabled = true;
-                collider34.GetComponent<BoxCollider>().enabled = true;
-                collider35.GetComponent<BoxCollider>().enabled = true;
+                collider31.GetComponent<BoxCollider>().enabled = !sprite31.activeSelf;
+                collider32.GetComponent<BoxCollider>().enabled = !sprite32.activeSelf;
+                collider33.GetComponent<BoxCollider>().enabled = !sprite33.activeSelf;
+                collider34.GetComponent<BoxCollider>().enabled = !sprite34.activeSelf;
+                collider35.GetComponent<BoxCollider>().enabled = !sprite35.activeSelf;
                 bigcollider.GetComponent<BoxCollider>().enabled = true;
             }
             if (gamemanager.level == 8)
             {
-                collider36.GetComponent<BoxCollider>().enabled = true;
-                collider37.GetComponent<BoxCollider>().enabled = true;
-                collider38.GetComponent<BoxCollider>().enabled = true;
-                collider39.GetComponent<BoxCollider>().enabled = true;
-                collider40.GetComponent<BoxCollider>().enabled = true;
+                collider36.GetComponent<BoxCollider>().enabled = !sprite36.activeSelf;
+                collider37.GetComponent<BoxCollider>().enabled = !sprite37.activeSelf;
+                collider38.GetComponent<BoxCollider>().enabled = !sprite38.activeSelf;
+                collider39.GetComponent<BoxCollider>().enabled = !sprite39.activeSelf;
+                collider40.GetComponent<BoxCollider>().enabled = !sprite40.activeSelf;
                 bigcollider.GetComponent<BoxCollider>().enabled = true;
             }
             if (gamemanager.level == 9)
             {
-                collider41.GetComponent<BoxCollider>().enabled = true;
-                collider42.GetComponent<BoxCollider>().enabled = true;
-                collider43.GetComponent<BoxCollider>().enabled = true;
-                collider44.GetComponent<BoxCollider>().enabled = true;
-                collider45.GetComponent<BoxCollider>().enabled = true;
+                collider41.GetComponent<BoxCollider>().enabled = !sprite41.activeSelf;
+                collider42.GetComponent<BoxCollider>().enabled = !sprite42.activeSelf;
+                collider43.GetComponent<BoxCollider>().enabled = !sprite43.activeSelf;
+                collider44.GetComponent<BoxCollider>().enabled = !sprite44.activeSelf;
+                collider45.GetComponent<BoxCollider>().enabled = !sprite45.activeSelf;
                 bigcollider.GetComponent<BoxCollider>().enabled = true;
             }
             if (gamemanager.level == 10)
             {
-                collider46.GetComponent<BoxCollider>().enabled = true;
-                collider47.GetComponent<BoxCollider>().enabled = true;
-                collider48.GetComponent<BoxCollider>().enabled = true;
-                collider49.GetComponent<BoxCollider>().enabled = true;
-                collider50.GetComponent<BoxCollider>().enabled = true;
+                collider46.GetComponent<BoxCollider>().enabled = !sprite46.activeSelf;
+                collider47.GetComponent<BoxCollider>().enabled = !sprite47.activeSelf;
+                collider48.GetComponent<BoxCollider>().enabled = !sprite48.activeSelf;
+                collider49.GetComponent<BoxCollider>().enabled = !sprite49.activeSelf;
+                collider50.GetComponent<BoxCollider>().enabled = !sprite50.activeSelf;
                 bigcollider.GetComponent<BoxCollider>().enabled = true;
             }
             if (gamemanager.level == 11)
             {
-                collider51.GetComponent<BoxCollider>().enabled = true;
-                collider52.GetComponent<BoxCollider>().enabled = true;
-                collider53.GetComponent<BoxCollider>().enabled = true;
-                collider54.GetComponent<BoxCollider>().enabled = true;
-                collider55.GetComponent<BoxCollider>().enabled = true;
+                collider51.GetComponent<BoxCollider>().enabled = !sprite51.activeSelf;
+                collider52.GetComponent<BoxCollider>().enabled = !sprite52.activeSelf;
+                collider53.GetComponent<BoxCollider>().enabled = !sprite53.activeSelf;
+                collider54.GetComponent<BoxCollider>().enabled = !sprite54.activeSelf;
+                collider55.GetComponent<BoxCollider>().enabled = !sprite55.activeSelf;
                 bigcollider.GetComponent<BoxCollider>().enabled = true;
             }
             if (gamemanager.level == 12)
             {
-                collider56.GetComponent<BoxCollider>().enabled = true;
-                collider57.GetComponent<BoxCollider>().enabled = true;
-                collider58.GetComponent<BoxCollider>().enabled = true;
-                collider59.GetComponent<BoxCollider>().enabled = true;
-                collider60.GetComponent<BoxCollider>().enabled = true;
+                collider56.GetComponent<BoxCollider>().enabled = !sprite56.activeSelf;
+                collider57.GetComponent<BoxCollider>().enabled = !sprite57.activeSelf;
+                collider58.GetComponent<BoxCollider>().enabled = !sprite58.activeSelf;
+                collider59.GetComponent<BoxCollider>().enabled = !sprite59.activeSelf;
+                collider60.GetComponent<BoxCollider>().enabled = !sprite60.activeSelf;
                 bigcollider.GetComponent<BoxCollider>().enabled = true;
             }
             if (gamemanager.level == 13)
             {
-                collider61.GetComponent<BoxCollider>().enabled = true;
-                collider62.GetComponent<BoxCollider>().enabled = true;
-                collider63.GetComponent<BoxCollider>().enabled = true;
-                collider64.GetComponent<BoxCollider>().enabled = true;
-                collider65.GetComponent<BoxCollider>().enabled = true;
+                collider61.GetComponent<BoxCollider>().enabled = !sprite61.activeSelf;
+                collider62.GetComponent<BoxCollider>().enabled = !sprite62.activeSelf;
+                collider63.GetComponent<BoxCollider>().enabled = !sprite63.activeSelf;
+                collider64.GetComponent<BoxCollider>().enabled = !sprite64.activeSelf;
+                collider65.GetComponent<BoxCollider>().enabled = !sprite65.activeSelf;
                 bigcollider.GetComponent<BoxCollider>().enabled = true;
 
             }
             if (gamemanager.level == 14)
             {
-                collider66.GetComponent<BoxCollider>().enabled = true;
-                collider67.GetComponent<BoxCollider>().enabled = true;
-                collider68.GetComponent<BoxCollider>().enabled = true;
-                collider69.GetComponent<BoxCollider>().enabled = true;
-                collider70.GetComponent<BoxCollider>().enabled = true;
+                collider66.GetComponent<BoxCollider>().enabled = !sprite66.activeSelf;
+                collider67.GetComponent<BoxCollider>().enabled = !sprite67.activeSelf;
+                collider68.GetComponent<BoxCollider>().enabled = !sprite68.activeSelf;
+                collider69.GetComponent<BoxCollider>().enabled = !sprite69.activeSelf;
+                collider70.GetComponent<BoxCollider>().enabled = !sprite70.activeSelf;
                 bigcollider.GetComponent<BoxCollider>().enabled = true;
 
             }
             if (gamemanager.level == 15)
             {
-                collider71.GetComponent<BoxCollider>().enabled = true;
-                collider72.GetComponent<BoxCollider>().enabled = true;
-                collider73.GetComponent<BoxCollider>().enabled = true;
-                collider74.GetComponent<BoxCollider>().enabled = true;
-                collider75.GetComponent<BoxCollider>().enabled = true;
+                collider71.GetComponent<BoxCollider>().enabled = !sprite71.activeSelf;
+                collider72.GetComponent<BoxCollider>().enabled = !sprite72.activeSelf;
+                collider73.GetComponent<BoxCollider>().enabled = !sprite73.activeSelf;
+                collider74.GetComponent<BoxCollider>().enabled = !sprite74.activeSelf;
+                collider75.GetComponent<BoxCollider>().enabled = !sprite75.activeSelf;
                 bigcollider.GetComponent<BoxCollider>().enabled = true;
 
             }
