@@ -170,7 +170,7 @@ public class gamemanager:MonoBehaviour
 		light4.GetComponent<tk2dSprite> ().SetSprite ("star1");
 		light5.GetComponent<tk2dSprite> ().SetSprite ("star1");
 		Time.timeScale = 1;
-		gameover.gameObject.SetActive(false);
+		gameover.SetActive(false);
 	}
 
 	private void restart()
@@ -200,14 +200,14 @@ public class gamemanager:MonoBehaviour
 		EffectMusicController.Instance.Play(lighthint);
 		if (gameState == GameState.Running) 
 		{
-			stopsprite.gameObject.SetActive (true);
+			stopsprite.SetActive (true);
 			transformGameState ();
 			pausebtn.GetComponentInChildren<tk2dSlicedSprite> ().SetSprite ("pause2");
 			topause = true;
 		} 
 		else if (gameState == GameState.Pause)
 		{
-			stopsprite.gameObject.SetActive (false);
+			stopsprite.SetActive (false);
 			transformGameState ();
 			pausebtn.GetComponentInChildren<tk2dSlicedSprite> ().SetSprite ("pause1");
 			torun = true;
@@ -271,7 +271,7 @@ public class gamemanager:MonoBehaviour
 		if (perscore == 5) 
 		{
 			light5.GetComponent<tk2dSprite> ().SetSprite ("star2");
-			gameover.gameObject.SetActive(true);
+			gameover.SetActive(true);
 			Time.timeScale=0;
 		}
 	}
